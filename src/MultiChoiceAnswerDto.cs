@@ -1,0 +1,6 @@
+namespace Models.OnlineRecruitment
+{
+    public class MultiChoiceAnswerDto
+    {
+    }
+}
