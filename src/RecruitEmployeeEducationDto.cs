@@ -33,6 +33,7 @@ namespace Models.OnlineRecruitment
             // upper bound never rejects any int.
             RuleFor(x => x.CountryCode)
                 .GreaterThan(0)
+                .WithMessage(RecruitmentRes.CountryRequired)
                 .LessThanOrEqualTo(int.MaxValue)
                 .WithMessage(RecruitmentRes.CountryRequired);
 
@@ -47,6 +48,7 @@ namespace Models.OnlineRecruitment
             // Works like CountryCode: the default 0 means no status was picked and fails.
             RuleFor(x => x.EducationStatusCode)
                 .GreaterThan(0)
+                .WithMessage(RecruitmentRes.EducationStatusRequired)
                 .LessThanOrEqualTo(int.MaxValue)
                 .WithMessage(RecruitmentRes.EducationStatusRequired);
 
